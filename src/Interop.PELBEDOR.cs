@@ -147,6 +147,13 @@ public enum WhichDisplay
 	Both = 3
 }
 
+[Guid("A087FDD7-D859-412B-848E-279D4C56170D")]
+public enum Drawers
+{
+	Drawer1 = 1,
+	Drawer2 = 2
+}
+
 /// <summary>
 /// Pack = 4 and sequential layout fix the field offsets that COM sees. Reordering, adding or
 /// retyping a field in any of these structs changes the layout and breaks marshalling with the COM
@@ -168,6 +175,13 @@ public struct ECRSetUp
 }
 
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
+[Guid("C349EE22-FAF4-4999-AD5F-9E22782E067C")]
+public struct COM
+{
+	public Port Port;
+}
+
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
 [Guid("22961436-93FF-46D8-AEAC-F6BC0F6B9886")]
 public struct ECR_Details
 {
@@ -182,6 +196,54 @@ public struct ECR_Details
 	public RCHONDADetails RCH_Onda;
 
 	public DataProcessDetails DataProcess;
+}
+
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+[Guid("AB76EE7B-AB1F-43B9-8FF9-96C057FB7598")]
+public struct DataProcessDetails
+{
+	public DataProcessPLU plu;
+
+	public DataProcessTenders Tenders;
+}
+
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+[Guid("44AE5382-822D-4969-A791-9359FD7B0A3C")]
+public struct DataProcessPLU
+{
+	public float PLU1;
+
+	public float PLU2;
+
+	public float PLU3;
+
+	public float PLU4;
+
+	public float PLU5;
+
+	public float PLU6;
+
+	public float PLU7;
+
+	public float PLU8;
+
+	public float PLU9;
+
+	public float PLU10;
+}
+
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+[Guid("1EC6439D-056F-4768-8CD9-2150A96923C1")]
+public struct DataProcessTenders
+{
+	[MarshalAs(UnmanagedType.BStr)]
+	public string Tender1;
+
+	[MarshalAs(UnmanagedType.BStr)]
+	public string Tender2;
+
+	[MarshalAs(UnmanagedType.BStr)]
+	public string Tender3;
 }
 
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
@@ -251,6 +313,39 @@ public struct KABELTenders
 
 	[MarshalAs(UnmanagedType.BStr)]
 	public string Tender4;
+}
+
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+[Guid("4F003DCB-1073-4CCC-AB4E-DA22554A2473")]
+public struct item
+{
+	[MarshalAs(UnmanagedType.BStr)]
+	public string Description;
+
+	public float Price;
+
+	public float Quantity;
+
+	public int PLU;
+}
+
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+[Guid("E3674974-8658-4EDD-B145-C53D705A39B2")]
+public struct Bill
+{
+	[MarshalAs(UnmanagedType.Interface)]
+	public ItemsQueue Items;
+
+	public int Tender;
+
+	public float Total;
+}
+
+[Guid("2B9CBEC4-FC01-4F85-AFE8-1E8F57FDCD5A")]
+[ComImport]
+[CoClass(typeof(ItemsQueueClass))]
+public interface ItemsQueue : _ItemsQueue
+{
 }
 
 /// <summary>
@@ -381,6 +476,30 @@ public struct TreITenders
 	public string Tender4;
 }
 
+[Guid("4F06A55C-7848-4E5A-92D7-52FACE8E02D3")]
+[ComImport]
+[CoClass(typeof(MainClass))]
+public interface Main : _Main, __Main_Event
+{
+}
+
+[Guid("7604F908-4571-47D4-8B84-D6A7CFA6EFD1")]
+[ComImport]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+public interface __Main
+{
+	[DispId(1)]
+	void ExtendedSetUp([In][Out] ref ECRSetUp SetUpToExtend);
+}
+
+public delegate void __Main_ExtendedSetUpEventHandler([In][Out] ref ECRSetUp SetUpToExtend);
+
+[ComVisible(false)]
+public interface __Main_Event
+{
+	event __Main_ExtendedSetUpEventHandler ExtendedSetUp;
+}
+
 /// <summary>
 /// ComSourceInterfaces on __Main lets .NET code subscribe to the server's events through
 /// __Main_Event.
@@ -392,6 +511,8 @@ public struct TreITenders
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class MainClass : _Main, Main, __Main_Event
 {
+	public virtual extern event __Main_ExtendedSetUpEventHandler ExtendedSetUp;
+
 	/// <summary>
 	/// The setup is returned by value, so editing the returned struct has no effect until it is
 	/// passed back through set_ECR_Setup.
