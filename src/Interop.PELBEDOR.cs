@@ -5,6 +5,10 @@ using VBA;
 
 namespace PELBEDOR;
 
+/// <summary>
+/// Members of this enum are not kept in numeric order. OLIVETTI_Prt100F is 407, placed after
+/// 416, so a numeric range check over the listing order would be wrong.
+/// </summary>
 [Guid("E9C0C17F-4F4C-40BE-BAFC-CA1031C3F6F6")]
 public enum ECRModel
 {
@@ -82,10 +86,6 @@ public enum ECRModel
 	UNDERWOOD_Umf_Ej = 1009,
 	UNDERWOOD_Nettuna_200_Start = 1010,
 	UNDERWOOD_Nettuna_250 = 1011,
-	/// <summary>
-	/// Members of this enum are not kept in numeric order. OLIVETTI_Prt100F is 407, placed after
-	/// 416, so a numeric range check over the listing order would be wrong.
-	/// </summary>
 	UNDERWOOD_Nettuna_300 = 1012,
 	UNDERWOOD_Nettuna_700 = 1013,
 	UNDERWOOD_Prt100F = 1014,
@@ -135,13 +135,13 @@ public enum Port
 	USB = 100
 }
 
+/// <summary>
+/// Both is 3, not 2, so it has the bit pattern of Customer (bit 0) plus bit 1. Operator is 0 and has
+/// no bit, so checking the value against Operator with a mask matches nothing.
+/// </summary>
 [Guid("EC8FBAB4-BF54-4331-9BAB-54796B830C98")]
 public enum WhichDisplay
 {
-	/// <summary>
-	/// Both is 3, not 2, so it has the bit pattern of Operator (bit 0) plus bit 1. Checking the
-	/// value against Customer with a mask does not match Both.
-	/// </summary>
 	Operator = 0,
 	Customer = 1,
 	Both = 3
@@ -181,14 +181,14 @@ public struct COM
 	public Port Port;
 }
 
+/// <summary>
+/// TreIDetails has the same shape as the others but is not a field here. TREi model settings
+/// cannot travel in ECRSetUp through this struct.
+/// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 [Guid("22961436-93FF-46D8-AEAC-F6BC0F6B9886")]
 public struct ECR_Details
 {
-	/// <summary>
-	/// TreIDetails has the same shape as the others but is not a field here. TREi model settings
-	/// cannot travel in ECRSetUp through this struct.
-	/// </summary>
 	public XonXoffDetails XonXoff;
 
 	public KABELDetails KABEL;
@@ -246,15 +246,15 @@ public struct DataProcessTenders
 	public string Tender3;
 }
 
+/// <summary>
+/// KABEL has 15 PLU slots and 4 tenders. RCH Onda and XonXoff have 10 PLUs and 3 tenders, and
+/// TreI has 10 PLUs and 4 tenders. The slot counts are fixed by the struct layout and cannot be
+/// treated as interchangeable.
+/// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 [Guid("26F4477F-36A7-4021-BFBD-22466727187E")]
 public struct KABELDetails
 {
-	/// <summary>
-	/// KABEL has 15 PLU slots and 4 tenders. RCH Onda and XonXoff have 10 PLUs and 3 tenders, and
-	/// TreI has 10 PLUs and 4 tenders. The slot counts are fixed by the struct layout and cannot be
-	/// treated as interchangeable.
-	/// </summary>
 	public KABELPLU plu;
 
 	public KABELTenders Tenders;
@@ -295,13 +295,13 @@ public struct KABELPLU
 	public float PLU15;
 }
 
+/// <summary>
+/// Tender names are BSTRs. A null string marshals as a null BSTR, not as an empty one.
+/// </summary>
 [StructLayout(LayoutKind.Sequential, Pack = 4)]
 [Guid("4C0253D0-41DE-40EC-B70A-7F8D788CCFE7")]
 public struct KABELTenders
 {
-	/// <summary>
-	/// Tender names are BSTRs. A null string marshals as a null BSTR, not as an empty one.
-	/// </summary>
 	[MarshalAs(UnmanagedType.BStr)]
 	public string Tender1;
 
