@@ -511,7 +511,7 @@ public interface __Main_Event
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class MainClass : _Main, Main, __Main_Event
 {
-	public virtual extern event __Main_ExtendedSetUpEventHandler ExtendedSetUp;
+	public extern virtual event __Main_ExtendedSetUpEventHandler ExtendedSetUp;
 
 	/// <summary>
 	/// The setup is returned by value, so editing the returned struct has no effect until it is
